@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The forms share one display and one message loop, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Image_2_RGB.Tests {
+  // Drives a coolWindow the way a user would, reaching its private controls and handlers by name.
+  static class Ui {
+    const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    public static T Get<T>(object owner, string field) {
+      return (T)owner.GetType().GetField(field, Any).GetValue(owner);
+    }
+
+    public static void Set(object owner, string field, object value) {
+      owner.GetType().GetField(field, Any).SetValue(owner, value);
+    }
+
+    // Calls a private event handler as its control would.
+    public static void Click(object owner, string handler) {
+      owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { null, EventArgs.Empty });
+    }
+
+    // Runs the action and closes every message box it opens, returning their texts in order.
+    public static List<string> Messages(Action action) {
+      var seen = new List<string>();
+      using (var timer = new Timer { Interval = 50 }) {
+        timer.Tick += (s, e) => {
+          foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) {
+            seen.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+            box.Close();
+          }
+        };
+        timer.Start();
+        action();
+      }
+      return seen;
+    }
+
+    // A palette strip, one pixel per entry of a comma-separated list of signed ARGB values.
+    public static Bitmap Strip(string palette) {
+      string[] entries = palette.Split(',');
+      var strip = new Bitmap(entries.Length, 1);
+      for (int i = 0; i < entries.Length; i++) {
+        strip.SetPixel(i, 0, Color.FromArgb(int.Parse(entries[i])));
+      }
+      return strip;
+    }
+
+    // Hands a palette over as the load handlers do: inPA with dispPA, inFighter with dispFighter.
+    public static void LoadPalette(coolWindow window, string input, string box, Bitmap palette) {
+      Set(window, input, palette);
+      Get<PictureBox>(window, box).Image = palette;
+    }
+
+    public static coolWindow Window(string character) {
+      var window = new coolWindow();
+      Get<ComboBox>(window, "selFighter").SelectedItem = character;
+      return window;
+    }
+  }
+}
