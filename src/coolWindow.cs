@@ -132,7 +132,7 @@ namespace Image_2_RGB {
       System.Net.WebClient wc = new System.Net.WebClient();
 
       try {
-        System.IO.StreamReader browse = new System.IO.StreamReader(wc.OpenRead("https://updates.example/I2RGBV/version.txt"));
+        System.IO.StreamReader browse = new System.IO.StreamReader(wc.OpenRead(Properties.Settings.Default.VersionUrl));
         string current = browse.ReadToEnd();
 
         // The downloaded text is compared exactly with the version label, so a trailing newline in

@@ -43,6 +43,25 @@ namespace Image_2_RGB.Tests {
       return seen;
     }
 
+    // Runs the message loop until the condition holds or five seconds pass.
+    public static bool Pump(Func<bool> condition) {
+      var watch = System.Diagnostics.Stopwatch.StartNew();
+      while (!condition() && watch.ElapsedMilliseconds < 5000) {
+        Application.DoEvents();
+        System.Threading.Thread.Sleep(5);
+      }
+      return condition();
+    }
+
+    // Points the VersionUrl setting at a local file that holds the text, or at none for null.
+    public static void VersionText(string text) {
+      string file = System.IO.Path.GetTempFileName();
+      if (text == null) System.IO.File.Delete(file);
+      else System.IO.File.WriteAllText(file, text);
+      var settings = (System.Configuration.SettingsBase)typeof(coolWindow).Assembly.GetType("Image_2_RGB.Properties.Settings").GetProperty("Default").GetValue(null);
+      settings["VersionUrl"] = new Uri(file).AbsoluteUri;
+    }
+
     // A palette strip, one pixel per entry of a comma-separated list of signed ARGB values.
     public static Bitmap Strip(string palette) {
       string[] entries = palette.Split(',');

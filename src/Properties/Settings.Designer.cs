@@ -10,5 +10,14 @@ namespace Image_2_RGB.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/I2RGBV/version.txt")]
+        public string VersionUrl {
+            get {
+                return ((string)(this["VersionUrl"]));
+            }
+        }
     }
 }
