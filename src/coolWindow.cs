@@ -244,43 +244,41 @@ namespace Image_2_RGB {
     }
 
     /// <summary>
-    /// Slides the output box left by 12 px per tick until it reaches X = 20, and narrows the
-    /// previews to match. The stop test is exact equality, so the distance from the starting X to
-    /// 20 must be a multiple of 12, or the box never stops. Expand and retract each stop the other
-    /// first so the two never fight.
+    /// Slides the output box left by 12 px per tick until it reaches or passes X = 20, and narrows
+    /// the previews to match. Expand and retract each stop the other first so the two never fight.
     /// </summary>
     private
     void coolRetract(object sender, EventArgs e) {
       tmeExpand.Stop();
       tmeExpand.Dispose();
-      if (!(txtOut.Location.X == 20)) {
+      if (txtOut.Location.X > 20) {
         txtOut.Width += 12;
         txtOut.Location = new Point(new Size(txtOut.Location.X - 12, txtOut.Location.Y));
         dispPreviewPA.Width -= 12;
         dispPreviewF.Width -= 12;
       }
-      if (txtOut.Location.X == 20) {
+      if (txtOut.Location.X <= 20) {
         tmeRetract.Stop();
         tmeRetract.Dispose();
       }
     }
 
     /// <summary>
-    /// Slides the output box right by 12 px per tick until X = 248. From 20 that is 19 ticks. Then
-    /// the previews are trimmed by one step if they reached a width of 228, so both previews end 12
-    /// px narrower.
+    /// Slides the output box right by 12 px per tick until it reaches or passes X = 248. From 20
+    /// that is 19 ticks. Then the previews are trimmed by one step if they reached a width of 228,
+    /// so both previews end 12 px narrower.
     /// </summary>
     private
     void coolExpand(object sender, EventArgs e) {
       tmeRetract.Stop();
       tmeRetract.Dispose();
-      if (!(txtOut.Location.X == 248)) {
+      if (txtOut.Location.X < 248) {
         txtOut.Width -= 12;
         txtOut.Location = new Point(new Size(txtOut.Location.X + 12, txtOut.Location.Y));
         dispPreviewPA.Width += 12;
         dispPreviewF.Width += 12;
       }
-      if (txtOut.Location.X == 248) {
+      if (txtOut.Location.X >= 248) {
         if (dispPreviewPA.Width == 228) {
           dispPreviewPA.Width -= 12;
           dispPreviewF.Width -= 12;
