@@ -6,30 +6,30 @@ using Xunit;
 
 namespace Image_2_RGB.Tests {
   public class CoolWindowTests {
-    const string GnwFighter = "-1,-5921371,-11447983,-10263709,-14277082";
-    const string GnwPA = "-1,-4210753,-8421505,-12632257,-11250604,-14277082";
+    internal const string GnwFighter = "-1,-5921371,-11447983,-10263709,-14277082";
+    internal const string GnwPA = "-1,-4210753,-8421505,-12632257,-11250604,-14277082";
     static readonly string NL = Environment.NewLine;
 
     // Game and Watch with one colour changed in each palette: -8421505 becomes red in the PA strip,
     // -5921371 becomes green in the fighter strip.
-    static coolWindow GameAndWatch() {
+    internal static coolWindow GameAndWatch() {
       var window = Ui.Window("Game and Watch");
       Ui.LoadPalette(window, "inPA", "dispPA", Ui.Strip(GnwPA.Replace("-8421505", "-65536")));
       Ui.LoadPalette(window, "inFighter", "dispFighter", Ui.Strip(GnwFighter.Replace("-5921371", "-16711936")));
       return window;
     }
 
-    static string Output(coolWindow window) {
+    internal static string Output(coolWindow window) {
       return Ui.Get<TextBox>(window, "txtOut").Text;
     }
 
     // Converts and returns the messages shown.
-    static string[] Convert(coolWindow window) {
+    internal static string[] Convert(coolWindow window) {
       return Ui.Messages(() => Ui.Click(window, "btnConvert_Click")).ToArray();
     }
 
     // The four lists of the output in order: fighter colours and replacements, then PA ones.
-    static string[] Lists(coolWindow window) {
+    internal static string[] Lists(coolWindow window) {
       return Regex.Matches(Output(window), @"\[([^\]]*)\]").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
     }
 

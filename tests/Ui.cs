@@ -27,14 +27,23 @@ namespace Image_2_RGB.Tests {
       owner.GetType().GetMethod(handler, Any).Invoke(owner, new object[] { null, EventArgs.Empty });
     }
 
-    // Runs the action and closes every message box it opens, returning their texts in order.
-    public static List<string> Messages(Action action) {
+    // Runs the action and answers every message box it opens with its first button (OK), returning
+    // their texts in order. A file dialog that it opens gets the path typed into its file name box,
+    // then Open or Save pressed; that press runs after the tick, as it may open a message box.
+    public static List<string> Messages(Action action, string pick = null) {
       var seen = new List<string>();
+      var answered = new HashSet<Form>();
       using (var timer = new Timer { Interval = 50 }) {
         timer.Tick += (s, e) => {
-          foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) {
-            seen.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-            box.Close();
+          foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) {
+            if (form.GetType().Name == "MessageBoxForm") {
+              seen.Add((string)form.GetType().GetField("msgbox_text", Any).GetValue(form));
+              ((Button[])form.GetType().GetField("buttons", Any).GetValue(form))[0].PerformClick();
+            }
+            else if (form.GetType().Name == "DialogForm" && form.Visible && answered.Add(form)) {
+              form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = pick;
+              form.BeginInvoke((Action)form.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick);
+            }
           }
         };
         timer.Start();
