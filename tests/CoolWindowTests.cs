@@ -8,14 +8,16 @@ namespace Image_2_RGB.Tests {
   public class CoolWindowTests {
     internal const string GnwFighter = "-1,-5921371,-11447983,-10263709,-14277082";
     internal const string GnwPA = "-1,-4210753,-8421505,-12632257,-11250604,-14277082";
-    static readonly string NL = Environment.NewLine;
+    // One colour changed in each palette: -5921371 becomes green in the fighter strip, -8421505
+    // becomes red in the PA strip.
+    internal const string GnwFighterChanged = "-1,-16711936,-11447983,-10263709,-14277082";
+    internal const string GnwPAChanged = "-1,-4210753,-65536,-12632257,-11250604,-14277082";
+    internal static readonly string NL = Environment.NewLine;
 
-    // Game and Watch with one colour changed in each palette: -8421505 becomes red in the PA strip,
-    // -5921371 becomes green in the fighter strip.
     internal static coolWindow GameAndWatch() {
       var window = Ui.Window("Game and Watch");
-      Ui.LoadPalette(window, "inPA", "dispPA", Ui.Strip(GnwPA.Replace("-8421505", "-65536")));
-      Ui.LoadPalette(window, "inFighter", "dispFighter", Ui.Strip(GnwFighter.Replace("-5921371", "-16711936")));
+      Ui.LoadPalette(window, "inPA", "dispPA", Ui.Strip(GnwPAChanged));
+      Ui.LoadPalette(window, "inFighter", "dispFighter", Ui.Strip(GnwFighterChanged));
       return window;
     }
 
@@ -65,7 +67,7 @@ namespace Image_2_RGB.Tests {
       var window = GameAndWatch();
       Ui.Messages(() => Ui.Get<CheckBox>(window, "chkCode").Checked = false);
       Convert(window);
-      Assert.Equal(new[] { GnwFighter, GnwFighter.Replace("-5921371", "-16711936"), GnwPA, GnwPA.Replace("-8421505", "-65536") }, Lists(window));
+      Assert.Equal(new[] { GnwFighter, GnwFighterChanged, GnwPA, GnwPAChanged }, Lists(window));
     }
 
     [Fact]

@@ -11,7 +11,6 @@ namespace Image_2_RGB.Tests {
   // The jobs behind the file dialogs, each dialog answered with a file in a folder of the test's own.
   public class FileDialogTests : IDisposable {
     readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-    static readonly string NL = Environment.NewLine;
 
     public void Dispose() {
       Directory.Delete(folder, true);
@@ -28,8 +27,8 @@ namespace Image_2_RGB.Tests {
     public void ClickingAPaletteBoxLoadsThePickedPng() {
       string pa = Path.Combine(folder, "pa.png");
       string fighter = Path.Combine(folder, "fighter.png");
-      Ui.Strip(GnwPA.Replace("-8421505", "-65536")).Save(pa, ImageFormat.Png);
-      Ui.Strip(GnwFighter.Replace("-5921371", "-16711936")).Save(fighter, ImageFormat.Png);
+      Ui.Strip(GnwPAChanged).Save(pa, ImageFormat.Png);
+      Ui.Strip(GnwFighterChanged).Save(fighter, ImageFormat.Png);
       var window = Ui.Window("Game and Watch");
       Ui.Messages(() => Ui.Click(window, "dispPA_Click"), pa);
       Ui.Messages(() => Ui.Click(window, "dispFighter_Click"), fighter);
