@@ -58,8 +58,8 @@ namespace Image_2_RGB {
                 if (sfd.FileName != "") {
                     String finName = sfd.FileName;
                     dispPreview.Image.Save(finName);
-                    sfd.Dispose();
                 }
+                sfd.Dispose();
             }
         }
     }

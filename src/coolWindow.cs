@@ -325,6 +325,8 @@ namespace Image_2_RGB {
           path = openFile.FileName;
 
           inPA = new Bitmap(path);
+          // Release the palette loaded before, so its file is not held open.
+          dispPA.Image?.Dispose();
           dispPA.Image = inPA;
           openFile.Dispose();
         }
@@ -345,6 +347,8 @@ namespace Image_2_RGB {
           path = openFile.FileName;
 
           inFighter = new Bitmap(path);
+          // Release the palette loaded before, so its file is not held open.
+          dispFighter.Image?.Dispose();
           dispFighter.Image = inFighter;
           openFile.Dispose();
         }
@@ -545,12 +549,12 @@ namespace Image_2_RGB {
 
       // Write the information in the costume section that uses AS3 Syntax for backwards compatibility. Otherwise, write it in JSON.
       if (boolSyntax && !strID.Equals("")) {
-        strID = "        \\*" + strID + "\\*" + Environment.NewLine;
+        strID = "        /*" + strID + "*/" + Environment.NewLine;
       }
 
       // Write the information in the costume section that uses JSON Syntax for new DAT Files, which allow information and glow.
       if (!boolSyntax && !strID.Equals("")) {
-        strID = "            \"info\": \"" + strID + "\"," + Environment.NewLine;
+        strID = "            \"info\": \"" + strID.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"," + Environment.NewLine;
       }
       
       // If the user is using the newest syntax, write all the glow-related content.
@@ -583,9 +587,9 @@ namespace Image_2_RGB {
 
       // Glow Alphas must be numbers between 0 and 1. Anything outside that range is clamped.
       if (strType.Equals("Alpha")) {
-        // Parsing and ToString both use the current culture, so which decimal separator is
-        // accepted and written depends on the system settings. For example, "1.5" is clamped to 1
-        // and "-2" to 0.
+        // Parsing uses the current culture, so which decimal separator is accepted depends on the
+        // system settings; the number is written with a point, as JSON needs. For example, "1.5"
+        // is clamped to 1 and "-2" to 0.
         if (double.TryParse(strIn, out doubleCheck)) {
           doubleCheck = double.Parse(strIn);
           if (doubleCheck < 0) {
@@ -594,7 +598,7 @@ namespace Image_2_RGB {
           if (doubleCheck > 1) {
             doubleCheck = 1;
           }
-          mydude += "            \"glow" + strNum + "alpha\": " + doubleCheck.ToString() + "," + Environment.NewLine;
+          mydude += "            \"glow" + strNum + "alpha\": " + doubleCheck.ToString(CultureInfo.InvariantCulture) + "," + Environment.NewLine;
         }
       }
 
@@ -606,7 +610,7 @@ namespace Image_2_RGB {
           if (doubleCheck < 0) {
             doubleCheck = 0;
           }
-          mydude += "            \"glow" + strNum + "size\": " + doubleCheck.ToString() + "," + Environment.NewLine;
+          mydude += "            \"glow" + strNum + "size\": " + doubleCheck.ToString(CultureInfo.InvariantCulture) + "," + Environment.NewLine;
         }
       }
       return mydude;
@@ -794,7 +798,8 @@ namespace Image_2_RGB {
       // If the inputted name is not an empty string, read the contents of the inputted file and store it in a variable.
       if (!saveFileDialog1.FileName.Equals("")) {
         string fName = saveFileDialog1.FileName;
-        using (System.IO.StreamReader stremReed = new System.IO.StreamReader(fName)) {
+        // A file that does not exist yet reads as empty, so it is created as a new costume file.
+        using (System.IO.StreamReader stremReed = System.IO.File.Exists(fName) ? new System.IO.StreamReader(fName) : System.IO.StreamReader.Null) {
           txtLocal = stremReed.ReadToEnd();
           stremReed.Dispose();
 
@@ -802,7 +807,7 @@ namespace Image_2_RGB {
           if (!txtOut.Text.Equals("")) {
 
             // If the thing being added uses AS3 Syntax, don't continue. AS3 code starts with a _loc1_[..].push({ or a comment.
-            if (!(!txtOut.Text.Substring(0, 9).Equals("        _") && !txtOut.Text.Substring(0, 9).Equals("        \\")) || chkSyntax.Checked) {
+            if (!(!txtOut.Text.Substring(0, 9).Equals("        _") && !txtOut.Text.Substring(0, 9).Equals("        /")) || chkSyntax.Checked) {
               MessageBox.Show("ERROR: Only JSON syntax can be exported.");
             }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -90,6 +91,20 @@ namespace Image_2_RGB.Tests {
       Assert.Contains("\"info\": \"Suit by Me\"," + NL, Output(window));
       string[] glows = Output(window).Split(new[] { NL }, StringSplitOptions.None).Where(l => l.Contains("glow")).Select(l => l.Trim()).ToArray();
       Assert.Equal(new[] { "\"glow2\": \"0xff9900\",", "\"glow2alpha\": 1,", "\"glow3size\": 0," }, glows);
+
+      // A decimal comma is read in the user's culture but written with the point that JSON needs.
+      var culture = CultureInfo.CurrentCulture;
+      CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+      try {
+        Ui.Get<TextBox>(window, "txtAlpha2").Text = "0,5";
+        Ui.Get<TextBox>(window, "txtSize3").Text = "2,5";
+        Convert(window);
+      }
+      finally {
+        CultureInfo.CurrentCulture = culture;
+      }
+      Assert.Contains("\"glow2alpha\": 0.5," + NL, Output(window));
+      Assert.Contains("\"glow3size\": 2.5," + NL, Output(window));
     }
 
     [Fact]
@@ -97,7 +112,7 @@ namespace Image_2_RGB.Tests {
       var window = GameAndWatch();
       Ui.Messages(() => Ui.Get<CheckBox>(window, "chkSyntax").Checked = true);
       Convert(window);
-      Assert.StartsWith("        \\*Something by Unknown\\*" + NL + "        _loc1_[\"gameandwatch\"].push({" + NL, Output(window));
+      Assert.StartsWith("        /*Something by Unknown*/" + NL + "        _loc1_[\"gameandwatch\"].push({" + NL, Output(window));
     }
 
     [Fact]

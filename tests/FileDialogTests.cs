@@ -49,6 +49,9 @@ namespace Image_2_RGB.Tests {
       Assert.Equal("[" + NL + code + NL + "]", File.ReadAllText(file));
       Export(window, file);
       Assert.Equal("[" + NL + code + NL + "," + NL + code + NL + "]", File.ReadAllText(file));
+      string created = Path.Combine(folder, "new.as");
+      Export(window, created);
+      Assert.Equal("[" + NL + code + NL + "]", File.ReadAllText(created));
     }
 
     [Fact]
@@ -59,6 +62,9 @@ namespace Image_2_RGB.Tests {
       Export(window, file, "ERROR: There is no code to export.");
       Ui.Messages(() => Ui.Get<CheckBox>(window, "chkSyntax").Checked = true);
       Convert(window);
+      Export(window, file, "ERROR: Only JSON syntax can be exported.");
+      // Legacy code is told by its first line too, once the option is off again.
+      Ui.Get<CheckBox>(window, "chkSyntax").Checked = false;
       Export(window, file, "ERROR: Only JSON syntax can be exported.");
       Assert.Equal("[]", File.ReadAllText(file));
     }
